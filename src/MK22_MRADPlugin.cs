@@ -1,4 +1,3 @@
-using UnityEditor;
 using UnityEngine;
 using BepInEx;
 using BepInEx.Logging;
@@ -10,6 +9,7 @@ using OtherLoader;
 
 namespace TalsaRa.MK22_MRAD
 {
+    [BepInPlugin("TalsaRa.MK22_MRAD", "MK22_MRAD", "1.0.0")]
     public class MK22_MRADPlugin : BaseUnityPlugin
     {
         internal static new ManualLogSource Logger;
@@ -23,7 +23,7 @@ namespace TalsaRa.MK22_MRAD
 		private void LoadAssets()
 		{
             // Patches are applied before the bundle is registered and preloaded.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "TalsaRa.MK22_MRAD");
+            new Harmony("TalsaRa.MK22_MRAD").PatchAll(Assembly.GetExecutingAssembly());
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "TalsaRa.MK22_MRAD", "", "", "mk22mrad", "");
 			GameAPI.PreloadAllAssets(Path.Combine(BasePath, "mw_mk22_mrad"));
 		}
