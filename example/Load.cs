@@ -1,6 +1,8 @@
 #:project ../src/MK22_MRADPlugin.csproj
-// Does BepInEx's part: makes the plugin and calls its private Awake, as Unity does.
+// Does BepInEx's part: makes each [BepInPlugin] type and calls its Awake, as Unity does.
 using System.Reflection;
-using TalsaRa.MK22_MRAD;
+using BepInEx;
 
-typeof(MK22_MRADPlugin).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(new MK22_MRADPlugin(), null);
+foreach (var t in typeof(BepInPlugin).Assembly.GetTypes())
+	if (t.IsDefined(typeof(BepInPlugin)))
+		t.GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(Activator.CreateInstance(t), null);

@@ -1,4 +1,4 @@
-// Stand-ins for Unity, BepInEx, OtherLoader and Sodalite, which no registry serves: they only show what the plugin hands them.
+// Stand-ins for Unity, BepInEx, OtherLoader and Sodalite: they print what the plugin hands them.
 using System;
 using System.IO;
 
@@ -16,7 +16,7 @@ namespace BepInEx
 
 	public class BaseUnityPlugin : UnityEngine.MonoBehaviour
 	{
-		protected Logging.ManualLogSource Logger = new Logging.ManualLogSource();
+		protected Logging.ManualLogSource Logger = new();
 	}
 }
 
